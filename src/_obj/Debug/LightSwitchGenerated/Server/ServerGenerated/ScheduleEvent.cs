@@ -1054,7 +1054,6 @@ namespace LightSwitchApplication
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Diagnostics.DebuggerNonUserCode]
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
             public interface IImplementation :
                 global::Microsoft.LightSwitch.Internal.IEntityImplementation

@@ -160,12 +160,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             IEntitySetInternal set;
             if (!this.entitySets.TryGetValue(name, out set))
             {
-                var entry = this.Entries.ContainsKey(name) ? this.Entries[name] as IEntitySetEntry : null;
-                if (entry == null)
+                DetailsEntry entry;
+                if (!this.Entries.TryGetValue(name, out entry) || !(entry is IEntitySetEntry))
                 {
                     throw new ArgumentException("No entity set " + name);
                 }
-                this.entitySets[name] = set = entry.CreateEntitySet(this);
+                this.entitySets[name] = set = ((IEntitySetEntry)entry).CreateEntitySet(this);
             }
             return set;
         }

@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Internal;
@@ -42,12 +41,15 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             implementation.Initialize(this);
         }
 
-        public void Delete()
+        internal void Delete()
         {
-            this.State = this.State == EntityState.Added ? EntityState.Unchanged : EntityState.Deleted;
-            if (this.State == EntityState.Unchanged)
+            if (this.State == EntityState.Added)
             {
                 this.Set.Remove(this.Entity);
+            }
+            else
+            {
+                this.State = EntityState.Deleted;
             }
         }
 

@@ -82,8 +82,8 @@ namespace Microsoft.LightSwitch.Server
             public ModelDefinition(string name, Type permissions)
             {
                 this.Name = name;
-                this.Permissions = (permissions == null ? new string[0] : permissions.GetFields(BindingFlags.Public | BindingFlags.Static)
-                    .Where(f => f.IsLiteral && f.FieldType == typeof(string)).Select(f => (string)f.GetRawConstantValue()).ToArray()).ToList().AsReadOnly();
+                this.Permissions = Array.AsReadOnly(permissions == null ? new string[0] : permissions.GetFields(BindingFlags.Public | BindingFlags.Static)
+                    .Where(f => f.IsLiteral && f.FieldType == typeof(string)).Select(f => (string)f.GetRawConstantValue()).ToArray());
             }
 
             public string Name { get; }

@@ -25,16 +25,6 @@ namespace SqlServerStandIn
             return new Connection();
         }
 
-        public override DbCommand CreateCommand()
-        {
-            return new Command(null);
-        }
-
-        public override DbParameter CreateParameter()
-        {
-            return new Mono.Data.Sqlite.SqliteParameter();
-        }
-
         public object GetService(Type serviceType)
         {
             return serviceType == typeof(DbProviderServices) ? ProviderServices.Instance : null;

@@ -27,8 +27,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         {
             return this.Request(entitySetName, (service, set) =>
             {
-                Type implementationType = ServerHost.Current.TypeMapping.GetImplementationType(set.EntityType);
-                var implementation = (Internal.IEntityImplementation)service.Implementation.CreateObject(implementationType);
+                var implementation = (Internal.IEntityImplementation)service.Implementation.CreateObject(set.ImplementationType);
                 return Save(service, set.Add(implementation), values);
             });
         }

@@ -26,6 +26,7 @@ namespace Microsoft.LightSwitch
     {
         string Name { get; }
         Type EntityType { get; }
+        Type ImplementationType { get; }
         IEnumerable<IEntityObject> Entities { get; }
         IEntityObject Add(IEntityImplementation implementation);
         IEntityObject Materialize(IEntityImplementation implementation);
@@ -76,6 +77,12 @@ namespace Microsoft.LightSwitch.Framework
         public Type EntityType
         {
             get { return typeof(TEntity); }
+        }
+
+        /// <summary>The implementation type that the server's type mapping gives for the entity type.</summary>
+        Type IEntitySetInternal.ImplementationType
+        {
+            get { return ServerHost.Current.TypeMapping.GetImplementationType(typeof(TEntity)); }
         }
 
         IEnumerable<IEntityObject> IEntitySetInternal.Entities
@@ -187,8 +194,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             {
                 var filter = (LambdaExpression)this.Invoke(set.Name, "Filter");
                 Delegate predicate = filter == null ? null : filter.Compile();
-                Type implementationType = ServerHost.Current.TypeMapping.GetImplementationType(set.EntityType);
-                result = this.Implementation.Query(set.Name, implementationType, key)
+                result = this.Implementation.Query(set.Name, set.ImplementationType, key)
                     .Select(i => set.Materialize((IEntityImplementation)i))
                     .Where(e => predicate == null || (bool)predicate.DynamicInvoke(e)).ToList();
             }

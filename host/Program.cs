@@ -59,7 +59,7 @@ namespace scheduleLS.Host
                 }
                 return 0;
             }
-            catch (Exception ex) when (ex is ArgumentException || ex is KeyNotFoundException || ex is FormatException || ex is InvalidOperationException)
+            catch (Exception ex) when (ex is ArgumentException || ex is KeyNotFoundException || ex is FormatException || ex is OverflowException || ex is InvalidOperationException)
             {
                 output.WriteLine(ex.Message);
                 return 1;

@@ -99,6 +99,7 @@ namespace scheduleLS.Tests
 
             Assert.Equal(Tuple.Create(1, "ScheduleEvent has no property Colour\n"), Run("add", "Subject=Paint", "Colour=red"));
             Assert.Equal(1, Run("add", "Subject=Count", "StaffId=abc").Item1);
+            Assert.Equal(1, Run("add", "Subject=Count", "StaffId=99999999999").Item1);
             Assert.Equal(Tuple.Create(1, "Id is read-only.\n"), Run("add", "Subject=Keyed", "Id=1"));
             Assert.Equal(before, Run("list").Item2);
         }
@@ -127,6 +128,7 @@ namespace scheduleLS.Tests
 
             Assert.Equal(Tuple.Create(1, "no ScheduleEvent 999999\n"), Run("change", "999999", "Subject=Ghost"));
             Assert.Equal(Tuple.Create(1, "no ScheduleEvent 999999\n"), Run("delete", "999999"));
+            Assert.Equal(1, Run("delete", "99999999999").Item1);
             Assert.Equal(before, Run("list").Item2);
         }
 

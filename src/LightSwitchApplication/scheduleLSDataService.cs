@@ -17,7 +17,7 @@ namespace LightSwitchApplication
 		{
 			get
 			{
-				return ((LightSwitchApplication.Application)(LightSwitchApplication.Application.Current));
+				return LightSwitchApplication.Application.Current;
 			}
 		}
 		
@@ -50,29 +50,25 @@ namespace LightSwitchApplication
 			private static bool __ScheduleEvents_CanInsert(
 							LightSwitchApplication.scheduleLSDataService d)
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 
 			private static bool __ScheduleEvents_CanUpdate(
 							LightSwitchApplication.scheduleLSDataService d)
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 
 			private static bool __ScheduleEvents_CanDelete(
 							LightSwitchApplication.scheduleLSDataService d)
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 
 			private static bool __ScheduleEvents_CanRead(
 							LightSwitchApplication.scheduleLSDataService d)
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 
 			private static void __ScheduleEvents_Inserting(
@@ -121,8 +117,7 @@ namespace LightSwitchApplication
 			private static System.Linq.Expressions.Expression<System.Func<LightSwitchApplication.ScheduleEvent, bool>> __ScheduleEvents_Filter(
 							LightSwitchApplication.scheduleLSDataService d)
 			{
-				System.Linq.Expressions.Expression<System.Func<LightSwitchApplication.ScheduleEvent, bool>> filter = null;
-				return filter;
+				return null;
 			}
 
 			private static bool __SaveChanges_CanExecute(

@@ -298,8 +298,7 @@ namespace LightSwitchApplication
 
             private static bool __ScheduleEvent_AllowSaveWithErrors(global::LightSwitchApplication.ScheduleEvent e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             /// <summary>
@@ -689,88 +688,77 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerNonUserCode]
                 private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.ScheduleEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [System.Diagnostics.DebuggerNonUserCode]
                 private static bool _StartTime_ComputeIsReadOnly(global::LightSwitchApplication.ScheduleEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [System.Diagnostics.DebuggerNonUserCode]
                 private static bool _EndTime_ComputeIsReadOnly(global::LightSwitchApplication.ScheduleEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [System.Diagnostics.DebuggerNonUserCode]
                 private static bool _AllDay_ComputeIsReadOnly(global::LightSwitchApplication.ScheduleEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [System.Diagnostics.DebuggerNonUserCode]
                 private static bool _Recurrence_ComputeIsReadOnly(global::LightSwitchApplication.ScheduleEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [System.Diagnostics.DebuggerNonUserCode]
                 private static bool _RecurrenceRule_ComputeIsReadOnly(global::LightSwitchApplication.ScheduleEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [System.Diagnostics.DebuggerNonUserCode]
                 private static bool _StartTimeZone_ComputeIsReadOnly(global::LightSwitchApplication.ScheduleEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [System.Diagnostics.DebuggerNonUserCode]
                 private static bool _EndTimeZone_ComputeIsReadOnly(global::LightSwitchApplication.ScheduleEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [System.Diagnostics.DebuggerNonUserCode]
                 private static bool _Categorize_ComputeIsReadOnly(global::LightSwitchApplication.ScheduleEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [System.Diagnostics.DebuggerNonUserCode]
                 private static bool _StaffId_ComputeIsReadOnly(global::LightSwitchApplication.ScheduleEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [System.Diagnostics.DebuggerNonUserCode]
                 private static bool _Subject_ComputeIsReadOnly(global::LightSwitchApplication.ScheduleEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]

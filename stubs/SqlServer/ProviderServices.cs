@@ -1,6 +1,6 @@
 // Stand-in for SQL Server, which cannot run here: an Entity Framework 4 provider registered under SQL Server's
 // own provider name, System.Data.SqlClient, that keeps the tables in an SQLite file through Mono.Data.Sqlite.
-// It serves the store types of ProviderManifest.xml, SQL for the command trees that the jobs produce, and
+// It serves the store types of ProviderManifest.xml, SQL for the server's queries and saves, and
 // creates a new file's tables from the store model. See README.
 using System;
 using System.Collections.Generic;

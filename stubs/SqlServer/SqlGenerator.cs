@@ -1,4 +1,4 @@
-// Stand-in for SQL Server: SQLite SQL for the Entity Framework command trees that the jobs produce
+// Stand-in for SQL Server: SQLite SQL for the Entity Framework command trees of the server's queries and saves
 // (a set's scan, projected, filtered and limited; insert, update and delete). Constants become parameters.
 using System;
 using System.Collections.Generic;
